@@ -4,6 +4,8 @@ public class gerisayım : UnityEngine.MonoBehaviour
 {
     private float startTime;
 
+    private bool timeIsUp;
+
     public UnityEngine.GUIText timesup;
 
     public string textTime;
@@ -38,9 +40,16 @@ public class gerisayım : UnityEngine.MonoBehaviour
 
     public void OnGUI()
     {
-        // True once the 150 seconds counted from Start have run out.
+        // Once the 150 seconds counted from Start have run out, the first call starts Wait, which
+        // loads scene 1 five seconds later. Each later call runs Wait only up to its wait, so the
+        // time-up text keeps pulsing and the scene is not loaded again.
         if (!(150 + startTime - UnityEngine.Time.time >= 0)) {
-            this.StartCoroutine_Auto(Wait());
+            if (timeIsUp) {
+                Wait().MoveNext();
+            } else {
+                timeIsUp = true;
+                this.StartCoroutine_Auto(Wait());
+            }
         }
 
         float remaining = 0;

@@ -71,6 +71,11 @@ public class ScriptTests
         Assert.Equal(-1, Application.loadedLevel);
         Example.Frame(countdown, 157);
         Assert.Equal(1, Application.loadedLevel);
+
+        // OnGUI goes on being called after time is up, yet the level is loaded only once.
+        Application.loadedLevel = -1;
+        Example.Frame(countdown, 163);
+        Assert.Equal(-1, Application.loadedLevel);
     }
 
     [Fact]
