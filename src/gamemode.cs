@@ -31,7 +31,6 @@ public class gamemode : UnityEngine.MonoBehaviour
 
     public void Update()
     {
-        var on = true;
         // Every touch in this frame is checked, but only touches in their Began phase act, so
         // holding a finger down does not repeat the action.
         foreach (UnityEngine.Touch touch in UnityEngine.Input.touches)
@@ -58,7 +57,7 @@ public class gamemode : UnityEngine.MonoBehaviour
                 click.Play();
                 // Exactly one toggle is active, so this branch picks the scene from whichever
                 // toggle was tapped last.
-                if (solok.guiTexture.active == on)
+                if (solok.guiTexture.active)
                 {
                     UnityEngine.Application.LoadLevel("levelmenu");
                 }

@@ -196,7 +196,6 @@ public class jantmenu : UnityEngine.MonoBehaviour
 
     public void Update()
     {
-        var on = true;
         foreach (UnityEngine.Touch touch in UnityEngine.Input.touches)
         {
             //Jant Container
@@ -205,7 +204,7 @@ public class jantmenu : UnityEngine.MonoBehaviour
                 // Each new touch on jantcont flips the panel's visibility. The test in the else
                 // branch is always true there, because that branch runs only when the panel is not
                 // active.
-                if (tekers.gameObject.active == on)
+                if (tekers.gameObject.active)
                 {
                     tekers.gameObject.active = false;
                 }
@@ -217,7 +216,7 @@ public class jantmenu : UnityEngine.MonoBehaviour
             }
 
             //Jant 1
-            if (touch.phase == UnityEngine.TouchPhase.Ended && jant1.HitTest(touch.position) && tekers.gameObject.active == on)
+            if (touch.phase == UnityEngine.TouchPhase.Ended && jant1.HitTest(touch.position) && tekers.gameObject.active)
             {
                 // All four flags are written, so exactly one stays true. jantstatic polls them
                 // every frame.
@@ -276,7 +275,7 @@ public class jantmenu : UnityEngine.MonoBehaviour
             }
 
             //Jant 2
-            if (touch.phase == UnityEngine.TouchPhase.Ended && jant2.HitTest(touch.position) && tekers.gameObject.active == on)
+            if (touch.phase == UnityEngine.TouchPhase.Ended && jant2.HitTest(touch.position) && tekers.gameObject.active)
             {
                 jant2s = true;
                 jant1s = false;
@@ -332,7 +331,7 @@ public class jantmenu : UnityEngine.MonoBehaviour
             }
 
             //Jant 3
-            if (touch.phase == UnityEngine.TouchPhase.Ended && jant3.HitTest(touch.position) && tekers.gameObject.active == on)
+            if (touch.phase == UnityEngine.TouchPhase.Ended && jant3.HitTest(touch.position) && tekers.gameObject.active)
             {
                 jant3s = true;
                 jant2s = false;
@@ -388,7 +387,7 @@ public class jantmenu : UnityEngine.MonoBehaviour
             }
 
             //Jant 4
-            if (touch.phase == UnityEngine.TouchPhase.Ended && jant4.HitTest(touch.position) && tekers.gameObject.active == on)
+            if (touch.phase == UnityEngine.TouchPhase.Ended && jant4.HitTest(touch.position) && tekers.gameObject.active)
             {
                 jant4s = true;
                 jant2s = false;

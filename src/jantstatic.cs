@@ -189,13 +189,11 @@ public class jantstatic : UnityEngine.MonoBehaviour
     /// </summary>
     public void Update()
     {
-        // on is always true, so each comparison with it simply tests the flag.
-        var on = true;
         {
             // Only objects of the selected rim are switched on here. Nothing in this method
             // switches any object off, so the other rims keep whatever active state the scene or
             // other code gave them.
-            if (jantmenu.jant1s == on)
+            if (jantmenu.jant1s)
             {
                 //car1
                 car1teker1a.gameObject.active = true;
@@ -247,7 +245,7 @@ public class jantstatic : UnityEngine.MonoBehaviour
             }
 
             // Same pattern for rim 2, taken from jantmenu.jant2s.
-            if (jantmenu.jant2s == on)
+            if (jantmenu.jant2s)
             {
                 //car1
                 car1teker2a.gameObject.active = true;
@@ -299,7 +297,7 @@ public class jantstatic : UnityEngine.MonoBehaviour
             }
 
             // Same pattern for rim 3, taken from jantmenu.jant3s.
-            if (jantmenu.jant3s == on)
+            if (jantmenu.jant3s)
             {
                 //car1
                 car1teker3a.gameObject.active = true;
@@ -353,7 +351,7 @@ public class jantstatic : UnityEngine.MonoBehaviour
             // Same pattern for rim 4, taken from jantmenu.jant4s. These four checks are
             // independent ifs, so if more than one flag were true, each of those rims would be
             // switched on.
-            if (jantmenu.jant4s == on)
+            if (jantmenu.jant4s)
             {
                 //car1
                 car1teker4a.gameObject.active = true;
