@@ -43,7 +43,7 @@ public class gerisayım : UnityEngine.MonoBehaviour
         // Once the 150 seconds counted from Start have run out, the first call starts Wait, which
         // loads scene 1 five seconds later. Each later call runs Wait only up to its wait, so the
         // time-up text keeps pulsing and the scene is not loaded again.
-        if (!(150 + startTime - UnityEngine.Time.time >= 0)) {
+        if (150 + startTime - UnityEngine.Time.time < 0) {
             if (timeIsUp) {
                 Wait().MoveNext();
             } else {
@@ -55,7 +55,7 @@ public class gerisayım : UnityEngine.MonoBehaviour
         float remaining = 0;
         // The remaining time is clamped at zero so the display stops at 00:00. For example, 75.4
         // seconds left shows as 01:15.
-        if ((150 + startTime - UnityEngine.Time.time <= 0) == false)
+        if (150 + startTime - UnityEngine.Time.time > 0)
         {
             remaining = 150 + startTime - UnityEngine.Time.time;
         }

@@ -210,7 +210,7 @@ public class jantmenu : UnityEngine.MonoBehaviour
                 }
                 else
                 {
-                    if (tekers.gameObject.active == false) { tekers.gameObject.active = true; }
+                    if (!tekers.gameObject.active) { tekers.gameObject.active = true; }
                     
                 }
             }
